@@ -1,0 +1,6 @@
+namespace CMicroParser {
+    public abstract class AbstractVisitor {
+
+        protected AbstractVisitor() {}
+    }
+}
